@@ -220,11 +220,11 @@ namespace Randwork
 					}
 				}
 				using (StreamReader sr = new StreamReader(fd.FileName, Encoding.Default)) {
-					// Picks a 1-based line number from 4 up to count_riga - 1, since the upper
-					// bound of Random.Next is exclusive. With 10 lines it draws from 4 to 9, so
-					// the first three lines and the last line are never shown. A file with fewer
-					// than 4 lines makes Random.Next throw.
-					int word_piked = r.Next(4, count_riga);
+					// Picks a 1-based line number from 4 up to count_riga; the upper bound of
+					// Random.Next is exclusive. With 10 lines it draws from 4 to 10, so the first
+					// three lines are never shown. A file with fewer than 3 lines makes Random.Next
+					// throw.
+					int word_piked = r.Next(4, count_riga + 1);
 					while ((inglese = sr.ReadLine()) != null) {
 						num++;
 						if (num == word_piked) {
@@ -235,6 +235,7 @@ namespace Randwork
 							textBox_italiano.Text = lines_list[0];
 							inglese = lines_list[1];
 							francese = lines_list[2];
+							break;
 						}
 					}
 				}
@@ -298,7 +299,7 @@ namespace Randwork
 				}
 			}
 			using (StreamReader sr2 = new StreamReader(fd.FileName, Encoding.Default)) {
-				int word_piked = r.Next(4, count_riga);
+				int word_piked = r.Next(4, count_riga + 1);
 				while ((inglese = sr2.ReadLine()) != null) {
 					num++;
 					if (num == word_piked) {
